@@ -12,6 +12,8 @@ namespace Certify.Management
             Automatic = 0,
             Manual = 1
         }
+
+        public void Dispose() { }
     }
 
     public class DataStoreConnectionException : Exception

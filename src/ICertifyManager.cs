@@ -1,0 +1,6 @@
+namespace Certify.Management
+{
+    public interface ICertifyManager
+    {
+    }
+}
